@@ -1,7 +1,6 @@
 #:project ../src/Tray_Mac
 using Tray_Mac;
 
-MessageMode unset = default;
-Console.WriteLine(unset);
+Console.WriteLine(default(MessageMode));
 Console.WriteLine(MessageMode.Note);
 Console.WriteLine(typeof(MessageMode).Assembly.GetName());

@@ -1,3 +1,13 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using static System.AssemblyVersionInformation;
+
+[assembly: InternalsVisibleTo(InternalsVisibleTo), InternalsVisibleTo(InternalsVisibleTo_1)]
+[assembly: InternalsVisibleTo(InternalsVisibleTo_2), InternalsVisibleTo(InternalsVisibleTo_3)]
+[assembly: AssemblyProduct(AssemblyProduct), AssemblyCompany(AssemblyCompany)]
+[assembly: AssemblyCopyright(AssemblyCopyright), AssemblyTitle(AssemblyTitle)]
+[assembly: AssemblyVersion(AssemblyVersion), AssemblyFileVersion(AssemblyFileVersion)]
+
 namespace System
 {
 	/// <summary>
