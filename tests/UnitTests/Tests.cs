@@ -32,7 +32,7 @@ namespace UnitTests
 		public void OnlyTheFourNamesReachInternals()
 		{
 			var names = library.GetCustomAttributes<InternalsVisibleToAttribute>().Select(a => a.AssemblyName);
-			Assert.Equivalent(new[] { InternalsVisibleTo_3, InternalsVisibleTo_2, InternalsVisibleTo_1, InternalsVisibleTo }, names, true);
+			Assert.Equivalent(new[] { InternalsVisibleTo, InternalsVisibleTo_1, InternalsVisibleTo_2, InternalsVisibleTo_3 }, names, true);
 		}
 	}
 }
